@@ -1,0 +1,22 @@
+namespace rapiddownform
+{
+	// uchovává novinky
+	public class changelogzaznam
+	{
+		public string verze;
+		public string text;
+		public System.DateTime datum;
+		public changelogzaznam(string radek)
+		{
+			// The line needs at least three '|'-separated parts, or the indexing below throws.
+			string[] raz = radek.Split('|');
+			verze = raz[0];
+			text = raz[1];
+			long celkovysekund = System.Convert.ToInt64(raz[2]);
+			// Seconds to 100-ns ticks, e.g. 86400 becomes 864000000000, one day after 1970-01-01.
+			celkovysekund = celkovysekund*10*1000*1000;
+			datum = new System.DateTime(1970, 1, 1);
+			datum = new System.DateTime(datum.Ticks + celkovysekund);
+		}
+	}
+}
