@@ -14,7 +14,7 @@ namespace rapiddownform
 			text = raz[1];
 			long celkovysekund = System.Convert.ToInt64(raz[2]);
 			// Seconds to 100-ns ticks, e.g. 86400 becomes 864000000000, one day after 1970-01-01.
-			celkovysekund = celkovysekund*10*1000*1000;
+			celkovysekund = celkovysekund*System.TimeSpan.TicksPerSecond;
 			datum = new System.DateTime(1970, 1, 1);
 			datum = new System.DateTime(datum.Ticks + celkovysekund);
 		}

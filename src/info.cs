@@ -20,7 +20,7 @@ namespace rapiddownform
             text = poznamka.Split('|')[3];
             Int64 cas = Convert.ToInt64(poznamka.Split('|')[4]);
             // Whole seconds become DateTime ticks (100 ns each): 1 s = 10,000,000 ticks.
-            cas *= 10000000;
+            cas *= TimeSpan.TicksPerSecond;
             vytvoreno = new DateTime(1970, 1, 1);
             vytvoreno = new DateTime(vytvoreno.Ticks + cas);            
             
